@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// therefore gets stubs of the same shape under the same naming.
     /// </summary>
     [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Nothing calls this method, so [Preserve] is what keeps it through code stripping. Its

@@ -8,8 +8,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// Against System.Object, == and != would be plain reference comparisons, and none of the
     /// engine's overloaded operators would be referenced.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each method has its own [Preserve] so the linker keeps it even though nothing calls it.

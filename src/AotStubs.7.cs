@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// builds where node graphs cannot compile code at runtime. [Preserve] keeps the class and
 	/// every stub from being stripped even though nothing in the project calls them.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		
 		/// <summary>
