@@ -1,6 +1,8 @@
 // Stand-in for the Unity engine, which no registry serves: only the members that src/ uses.
 namespace UnityEngine
 {
+    // Equality is by reference, so Equals and GetHashCode need no override.
+#pragma warning disable CS0660, CS0661
     public class Object
     {
         // Nothing here destroys an object, so a live object is any non-null one.
