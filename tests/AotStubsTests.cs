@@ -17,8 +17,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
         [InlineData("op_Implicit", 144, "Unity.VisualScripting.StaticFunctionInvoker`2<UnityEngine.Object,System.Boolean>")]
         public void StubsKeepTheirOperatorAndInvoker(string op, int count, string invoker)
         {
-            var assembly = typeof(AotStubs).Assembly;
-            using var module = ModuleDefinition.ReadModule(assembly.Location);
+            using var module = ModuleDefinition.ReadModule(typeof(AotStubs).Assembly.Location);
             var type = module.GetType("Unity.VisualScripting.Generated.Aot.AotStubs");
             Assert.Contains(type.CustomAttributes, a => a.AttributeType.FullName == Preserve);
 
@@ -37,7 +36,7 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
                 var invokes = onInvoker.Where(m => m.Name == "Invoke").Select(m => m.Parameters.Count).Distinct();
                 Assert.Equal(2, invokes.Count());
 
-                assembly.GetType(type.FullName).GetMethod(stub.Name).Invoke(null, null);
+                typeof(AotStubs).GetMethod(stub.Name).Invoke(null, null);
             }
         }
     }
