@@ -35,7 +35,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both overloads of Invoke are referenced, the one with explicit arguments and the
             // parameterless one, so that each path a graph may take is present after compilation.
             // Neither call is expected to produce a usable value.
-            invoker__1.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__1.Invoke(null, arg0, arg1);
             invoker__1.Invoke(null);
         }
 
@@ -55,7 +55,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The conversion takes one operand, so this invoker has a single argument type plus
             // the bool result, unlike the two-operand invokers used for equality.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__2.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__2.Invoke(null, arg0);
             invoker__2.Invoke(null);
         }
 
@@ -76,7 +76,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // The closed generic matches the inequality invoker, yet it is still built here so
             // that each stub stands alone when others are removed.
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__3.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__3.Invoke(null, arg0, arg1);
             invoker__3.Invoke(null);
         }
 
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__4.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__4.Invoke(null, arg0, arg1);
             invoker__4.Invoke(null);
         }
 
@@ -109,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // operators from UnityEngine.Object. The per-type stubs stay separate so that each
             // graph member lookup finds its own entry.
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__5.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__5.Invoke(null, arg0);
             invoker__5.Invoke(null);
         }
 
@@ -122,7 +122,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__6.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__6.Invoke(null, arg0, arg1);
             invoker__6.Invoke(null);
         }
 
@@ -135,7 +135,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__7.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__7.Invoke(null, arg0, arg1);
             invoker__7.Invoke(null);
         }
 
@@ -151,7 +151,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__8.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__8.Invoke(null, arg0);
             invoker__8.Invoke(null);
         }
 
@@ -164,7 +164,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__9.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__9.Invoke(null, arg0, arg1);
             invoker__9.Invoke(null);
         }
 
@@ -177,7 +177,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__10.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__10.Invoke(null, arg0, arg1);
             invoker__10.Invoke(null);
         }
 
@@ -189,7 +189,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__11.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__11.Invoke(null, arg0);
             invoker__11.Invoke(null);
         }
 
@@ -202,7 +202,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__12.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__12.Invoke(null, arg0, arg1);
             invoker__12.Invoke(null);
         }
 
@@ -215,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__13.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__13.Invoke(null, arg0, arg1);
             invoker__13.Invoke(null);
         }
 
@@ -231,7 +231,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__14.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__14.Invoke(null, arg0);
             invoker__14.Invoke(null);
         }
 
@@ -244,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__15.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__15.Invoke(null, arg0, arg1);
             invoker__15.Invoke(null);
         }
 
@@ -257,7 +257,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__16.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__16.Invoke(null, arg0, arg1);
             invoker__16.Invoke(null);
         }
 
@@ -269,7 +269,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__17.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__17.Invoke(null, arg0);
             invoker__17.Invoke(null);
         }
 
@@ -282,7 +282,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__18.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__18.Invoke(null, arg0, arg1);
             invoker__18.Invoke(null);
         }
 
@@ -295,7 +295,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__19.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__19.Invoke(null, arg0, arg1);
             invoker__19.Invoke(null);
         }
 
@@ -307,7 +307,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__20.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__20.Invoke(null, arg0);
             invoker__20.Invoke(null);
         }
 
@@ -320,7 +320,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__21.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__21.Invoke(null, arg0, arg1);
             invoker__21.Invoke(null);
         }
 
@@ -333,7 +333,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__22.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__22.Invoke(null, arg0, arg1);
             invoker__22.Invoke(null);
         }
 
@@ -345,7 +345,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__23.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__23.Invoke(null, arg0);
             invoker__23.Invoke(null);
         }
 
@@ -358,7 +358,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__24.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__24.Invoke(null, arg0, arg1);
             invoker__24.Invoke(null);
         }
 
@@ -371,7 +371,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__25.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__25.Invoke(null, arg0, arg1);
             invoker__25.Invoke(null);
         }
 
@@ -383,7 +383,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__26.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__26.Invoke(null, arg0);
             invoker__26.Invoke(null);
         }
 
@@ -396,7 +396,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__27.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__27.Invoke(null, arg0, arg1);
             invoker__27.Invoke(null);
         }
 
@@ -409,7 +409,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__28.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__28.Invoke(null, arg0, arg1);
             invoker__28.Invoke(null);
         }
 
@@ -425,7 +425,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__29.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__29.Invoke(null, arg0);
             invoker__29.Invoke(null);
         }
 
@@ -438,7 +438,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__30.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__30.Invoke(null, arg0, arg1);
             invoker__30.Invoke(null);
         }
 
@@ -451,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__31.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__31.Invoke(null, arg0, arg1);
             invoker__31.Invoke(null);
         }
 
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg1 = (bool)arg0;
 
             StaticFunctionInvoker<UnityEngine.Object, bool> invoker__32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__32.Invoke(null, (UnityEngine.Object)arg0);
+            invoker__32.Invoke(null, arg0);
             invoker__32.Invoke(null);
         }
 
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 == arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__33.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__33.Invoke(null, arg0, arg1);
             invoker__33.Invoke(null);
         }
 
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
             bool arg2 = arg0 != arg1;
 
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__34.Invoke(null, (UnityEngine.Object)arg0, (UnityEngine.Object)arg1);
+            invoker__34.Invoke(null, arg0, arg1);
             invoker__34.Invoke(null);
         }
     }

@@ -27,9 +27,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// Spelling out this closed generic type makes the AOT compiler emit code for
 			// StaticFunctionInvoker with exactly these type arguments. Visual scripts reach the
 			// operator through such an invoker, and a generic instantiation that never appears in
-			// source does not exist in an AOT build. The cast selects the constructor that takes a
-			// MethodInfo.
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			// source does not exist in an AOT build.
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Calling Invoke with the two typed arguments makes that overload part of the compiled
 			// code for this instantiation.
 			inv.Invoke(null, obj1, obj2);
@@ -51,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			_ = (bool)obj1;
 			// A one-operand conversion needs the two-parameter invoker form: UnityEngine.Object
 			// in, bool out.
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -66,7 +65,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj2 = default;
 			// Two null operands make this true.
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -76,7 +75,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -90,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -100,7 +99,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -110,7 +109,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -119,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -129,7 +128,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -139,7 +138,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -148,7 +147,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -158,7 +157,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -168,7 +167,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -177,7 +176,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -187,7 +186,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -197,7 +196,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -206,7 +205,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -216,7 +215,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -226,7 +225,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -235,7 +234,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -245,7 +244,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -255,7 +254,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -264,7 +263,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -274,7 +273,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -284,7 +283,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -293,7 +292,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -303,7 +302,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -313,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -322,7 +321,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -332,7 +331,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -342,7 +341,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -351,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -361,7 +360,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -371,7 +370,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -380,7 +379,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -390,7 +389,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -400,7 +399,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -413,7 +412,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -423,7 +422,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -433,7 +432,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -442,7 +441,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -452,7 +451,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -462,7 +461,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -475,7 +474,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -485,7 +484,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -495,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -504,7 +503,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -514,7 +513,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -524,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -533,7 +532,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -543,7 +542,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -553,7 +552,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -562,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
@@ -572,7 +571,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 == obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -582,7 +581,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object obj1 = default;
 			UnityEngine.Object obj2 = default;
 			_ = obj1 != obj2;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1, obj2);
 			inv.Invoke(null);
 		}
@@ -591,7 +590,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object obj1 = default;
 			_ = (bool)obj1;
-			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo)null);
+			var inv = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			inv.Invoke(null, obj1);
 			inv.Invoke(null);
 		}
