@@ -25,18 +25,18 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // This direct use of the operator is what makes the compiler emit a reference to it;
             // the result is never read.
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
             // Constructing the invoker with the exact type arguments Object, Object, bool forces
             // that closed generic type to exist in the build. Passing null as the method is
             // acceptable here because the stub's value lies in the instantiation, not in a working
             // call.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both overloads of Invoke are referenced, the one with explicit arguments and the
             // parameterless one, so that each path a graph may take is present after compilation.
             // Neither call is expected to produce a usable value.
-            invoker__1.Invoke(null, arg0, arg1);
-            invoker__1.Invoke(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -50,13 +50,13 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // The explicit cast to bool invokes the implicit conversion operator and so keeps it
             // referenced.
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
             // The conversion takes one operand, so this invoker has a single argument type plus
             // the bool result, unlike the two-operand invokers used for equality.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__2 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__2.Invoke(null, arg0);
-            invoker__2.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -71,13 +71,13 @@ namespace Unity.VisualScripting.Generated.Aot
 
             // Comparing two nulls is enough to reference the overloaded operator; no real objects
             // are needed.
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
             // The closed generic matches the inequality invoker, yet it is still built here so
             // that each stub stands alone when others are removed.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__3 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__3.Invoke(null, arg0, arg1);
-            invoker__3.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -86,11 +86,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__4 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__4.Invoke(null, arg0, arg1);
-            invoker__4.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -103,14 +103,14 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
             // The generic instantiation is identical across components, since they all inherit the
             // operators from UnityEngine.Object. The per-type stubs stay separate so that each
             // graph member lookup finds its own entry.
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__5 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__5.Invoke(null, arg0);
-            invoker__5.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -119,11 +119,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__6 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__6.Invoke(null, arg0, arg1);
-            invoker__6.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -132,27 +132,23 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__7 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__7.Invoke(null, arg0, arg1);
-            invoker__7.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
-        /// <summary>
-        /// Invoker field names carry a running index, such as invoker__8, which keeps them unique.
-        /// The numbering has no other meaning and does not have to follow the order of the stubs.
-        /// </summary>
         [Preserve]
         public static void Cinemachine_CinemachineTriggerAction_op_Implicit()
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__8 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__8.Invoke(null, arg0);
-            invoker__8.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -161,11 +157,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__9 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__9.Invoke(null, arg0, arg1);
-            invoker__9.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -174,11 +170,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__10 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__10.Invoke(null, arg0, arg1);
-            invoker__10.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -186,11 +182,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__11 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__11.Invoke(null, arg0);
-            invoker__11.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -199,11 +195,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__12 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__12.Invoke(null, arg0, arg1);
-            invoker__12.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -212,11 +208,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__13 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__13.Invoke(null, arg0, arg1);
-            invoker__13.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -228,11 +224,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__14 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__14.Invoke(null, arg0);
-            invoker__14.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -241,11 +237,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__15 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__15.Invoke(null, arg0, arg1);
-            invoker__15.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -254,11 +250,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__16 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__16.Invoke(null, arg0, arg1);
-            invoker__16.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -266,11 +262,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__17 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__17.Invoke(null, arg0);
-            invoker__17.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -279,11 +275,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__18 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__18.Invoke(null, arg0, arg1);
-            invoker__18.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -292,11 +288,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__19 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__19.Invoke(null, arg0, arg1);
-            invoker__19.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -304,11 +300,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__20 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__20.Invoke(null, arg0);
-            invoker__20.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -317,11 +313,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__21 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__21.Invoke(null, arg0, arg1);
-            invoker__21.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -330,11 +326,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__22 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__22.Invoke(null, arg0, arg1);
-            invoker__22.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -342,11 +338,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__23 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__23.Invoke(null, arg0);
-            invoker__23.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -355,11 +351,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__24 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__24.Invoke(null, arg0, arg1);
-            invoker__24.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -368,11 +364,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__25 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__25.Invoke(null, arg0, arg1);
-            invoker__25.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -380,11 +376,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__26 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__26.Invoke(null, arg0);
-            invoker__26.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -393,11 +389,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__27 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__27.Invoke(null, arg0, arg1);
-            invoker__27.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -406,11 +402,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__28 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__28.Invoke(null, arg0, arg1);
-            invoker__28.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -422,11 +418,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__29 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__29.Invoke(null, arg0);
-            invoker__29.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -435,11 +431,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__30 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__30.Invoke(null, arg0, arg1);
-            invoker__30.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -448,11 +444,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__31 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__31.Invoke(null, arg0, arg1);
-            invoker__31.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -465,11 +461,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object arg0 = null;
 
-            bool arg1 = (bool)arg0;
+            bool result = (bool)arg0;
 
-            StaticFunctionInvoker<UnityEngine.Object, bool> invoker__32 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__32.Invoke(null, arg0);
-            invoker__32.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -478,11 +474,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 == arg1;
+            bool result = arg0 == arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__33 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__33.Invoke(null, arg0, arg1);
-            invoker__33.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
 
         [Preserve]
@@ -491,11 +487,11 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object arg0 = null;
             UnityEngine.Object arg1 = null;
 
-            bool arg2 = arg0 != arg1;
+            bool result = arg0 != arg1;
 
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker__34 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__34.Invoke(null, arg0, arg1);
-            invoker__34.Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, arg0, arg1);
+            invoker.Invoke(null);
         }
     }
 }
