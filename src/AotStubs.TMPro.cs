@@ -16,23 +16,23 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // Both locals are typed UnityEngine.Object, so the == below binds to the operator
             // declared on UnityEngine.Object. Nothing on TMP_FontAsset is involved, and the
-            // component type appears only in the method and variable names.
-            UnityEngine.Object item = default;
+            // component type appears only in the method name.
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             // The discard keeps the comparison as a real call to the operator rather than a
             // dropped expression. Both locals hold their default of null, and Unity's equality
             // treats two nulls as equal, so the result would be true.
-            _ = item == b;
+            _ = a == b;
             // Creating the closed generic type StaticFunctionInvoker<Object, Object, bool> makes
             // the ahead-of-time compiler emit code for that exact instantiation. An AOT build
             // cannot produce new generic instantiations at runtime, so this reference is what
             // gives the invoker compiled code.
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
             // Both Invoke overloads are referenced here: the one taking the two operands and the
             // one taking only the target. Each then has compiled code, whichever form a caller
             // uses.
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset.Invoke(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -42,17 +42,17 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_FontAsset_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
             // With both locals null, != gives false. For the same operands it is always the
             // opposite of the == in the equality stub above.
-            _ = item != b;
+            _ = a != b;
             // This is the same closed type as in the equality stub, so it adds no new
             // instantiation. Referencing it here still keeps the inequality stub complete on its
             // own if the equality stub is removed.
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_FontAsset.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -65,36 +65,36 @@ namespace Unity.VisualScripting.Generated.Aot
             // The explicit (bool) cast on a UnityEngine.Object calls its bool conversion, which
             // reports whether the object exists. A null or destroyed object gives false, so with
             // this default value the result is false.
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
+            UnityEngine.Object a = default;
+            _ = (bool)a;
             // This invoker takes one UnityEngine.Object operand and returns bool. That is a
             // different closed generic from the two-operand comparison invokers, so it needs a
             // reference of its own.
-            var invoker__static__UnityEngine_Object__TMPro_TMP_InputField = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_InputField.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_InputField.Invoke(null);
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputField_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputField_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputField.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -105,33 +105,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_InputValidator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_InputValidator_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_InputValidator.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -141,33 +141,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_PackageResourceImporterWindow_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_PackageResourceImporterWindow.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -177,33 +177,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_ScrollbarEventHandler_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_ScrollbarEventHandler.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -213,33 +213,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_SelectionCaret = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SelectionCaret_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SelectionCaret.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -249,33 +249,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_Settings = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_Settings.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_Settings.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Settings_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Settings.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -285,33 +285,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAnimator = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAnimator_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAnimator.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -321,164 +321,164 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAsset = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SpriteAsset_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SpriteAsset.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_StyleSheet = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_StyleSheet_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_StyleSheet.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_SubMesh = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMesh_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMesh.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Implicit()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             // Assigning to a named local instead of a discard changes nothing about what is
             // referenced. The cast is still compiled as a call to the bool conversion on
             // UnityEngine.Object.
-            bool exists = (bool)item;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_SubMeshUI = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null, item);
-            invoker__static__UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null);
+            bool exists = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_SubMeshUI_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_SubMeshUI.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Implicit()
         {
-            UnityEngine.Object item = default;
-            _ = (bool)item;
-            var invoker__static__UnityEngine_Object__TMPro_TMP_Text = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__TMPro_TMP_Text.Invoke(null, item);
-            invoker__static__UnityEngine_Object__TMPro_TMP_Text.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void TMPro_TMP_Text_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__TMPro_TMP_Text.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -488,33 +488,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Implicit()
         {
-            UnityEngine.Object item = default;
-            bool exists = (bool)item;
-            var invoker__static__UnityEngine_Object__StateGraphAsset = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__StateGraphAsset.Invoke(null, item);
-            invoker__static__UnityEngine_Object__StateGraphAsset.Invoke(null);
+            UnityEngine.Object a = default;
+            bool exists = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateGraphAsset_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateGraphAsset.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -524,33 +524,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Implicit()
         {
-            UnityEngine.Object item = default;
-            _ = (bool)item;
-            var invoker__static__UnityEngine_Object__StateMachine = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__StateMachine.Invoke(null, item);
-            invoker__static__UnityEngine_Object__StateMachine.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void Unity_VisualScripting_StateMachine_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__StateMachine.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -561,65 +561,65 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__CinemachineCameraOffset = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__CinemachineCameraOffset.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__CinemachineCameraOffset.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineCameraOffset_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineCameraOffset.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__CinemachineRecomposer = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__CinemachineRecomposer.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__CinemachineRecomposer.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineRecomposer_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineRecomposer.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -629,33 +629,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Implicit()
         {
-            UnityEngine.Object item = default;
-            bool exists = (bool)item;
-            var invoker__static__UnityEngine_Object__CinemachineTouchInputMapper = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null, item);
-            invoker__static__UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null);
+            UnityEngine.Object a = default;
+            bool exists = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTouchInputMapper_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTouchInputMapper.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         /// <summary>
@@ -665,54 +665,54 @@ namespace Unity.VisualScripting.Generated.Aot
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Implicit()
         {
-            UnityEngine.Object item = default;
-            _ = (bool)item;
-            var invoker__static__UnityEngine_Object__CinemachineShot = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__CinemachineShot.Invoke(null, item);
-            invoker__static__UnityEngine_Object__CinemachineShot.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineShot_op_Inequality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item != b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineShot.Invoke(null);
+            _ = a != b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Implicit()
         {
-            UnityEngine.Object exists = default;
-            _ = (bool)exists;
-            var invoker__static__UnityEngine_Object__CinemachineTrack = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object__CinemachineTrack.Invoke(null, exists);
-            invoker__static__UnityEngine_Object__CinemachineTrack.Invoke(null);
+            UnityEngine.Object a = default;
+            _ = (bool)a;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a);
+            invoker.Invoke(null);
         }
 
         [UnityEngine.Scripting.Preserve]
         public static void CinemachineTrack_op_Equality()
         {
-            UnityEngine.Object item = default;
+            UnityEngine.Object a = default;
             UnityEngine.Object b = default;
-            _ = item == b;
-            var invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTrack = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTrack.Invoke(null, item, b);
-            invoker__static__UnityEngine_Object_UnityEngine_Object__CinemachineTrack.Invoke(null);
+            _ = a == b;
+            var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            invoker.Invoke(null, a, b);
+            invoker.Invoke(null);
         }
     }
 }
