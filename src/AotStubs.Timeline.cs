@@ -26,22 +26,22 @@ namespace Unity.VisualScripting.Generated.Aot
 	        // operator is declared on UnityEngine.Object and TrackAsset inherits it. Every stub in
 	        // this class therefore resolves to one of the same three base operators, and only the
 	        // method names differ.
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
 	        // Both operands are null here, so the comparison yields true, and the value is then
 	        // discarded. The expression exists only so the compiler emits a direct call to the
 	        // equality operator and that call survives code stripping.
-	        var _result = _0 == _1;
+	        var result = a == b;
 			// Constructing the invoker makes the closed generic type, with two UnityEngine.Object
 			// arguments and a bool result, appear in compiled code. An ahead-of-time build cannot
 			// create a new generic instantiation at run time, so a visual script that reaches the
 			// operator through this invoker depends on this line.
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			// Both Invoke overloads are referenced, the one taking the operands and the one taking
 			// only the target, so each is compiled for this generic type. The target is null
 			// because the operator is static and has no instance.
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         /// <summary>
         /// Inequality needs its own stub. A script that calls != uses op_Inequality, and a build
@@ -50,14 +50,14 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_TrackAsset_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
 	        // With two null operands the inequality yields false. As with equality, the result is
 	        // discarded and only the reference to the operator matters.
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         /// <summary>
         /// This stub covers the truth test. It matches the comparison stubs except that it takes
@@ -66,358 +66,358 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
+	        UnityEngine.Object a = default;
 	        // The explicit cast calls UnityEngine.Object's bool conversion operator, which a
 	        // visual script uses when it treats an object as a condition. With a null operand it
 	        // yields false.
-	        var _result = (bool)_0;
+	        var result = (bool)a;
 			// A separate invoker type is needed for the one-argument conversion. Its generic
 			// arguments, one UnityEngine.Object and a bool result, do not match the two-operand
 			// invoker used for the comparison operators.
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			// As in the comparison stubs, both Invoke overloads are referenced so each is compiled
 			// for this generic type.
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_AudioPlayableAsset_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_AudioTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlPlayableAsset_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_ControlTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_Marker_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_MarkerTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalAsset_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalEmitter_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalReceiver_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_SignalTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_GroupTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void UnityEngine_Timeline_PlayableTrack_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         /// <summary>
         /// The TextMeshPro component and asset types also inherit these operators from
@@ -426,176 +426,176 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TextContainer_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextContainer_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextContainer_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshPro_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshPro_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshPro_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TextMeshProUGUI_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Asset_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Asset_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Asset_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_ColorGradient_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Equality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 == _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a == b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         [Preserve]
         public static void TMPro_TMP_Dropdown_op_Inequality() 
         {
-	        UnityEngine.Object _0 = default;
-	        UnityEngine.Object _1 = default;
-	        var _result = _0 != _1;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0, _1);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        UnityEngine.Object b = default;
+	        var result = a != b;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a, b);
+			invoker.Invoke(null);
         }
         /// <summary>
         /// This type has only the truth-test stub. Equality and inequality on it are not referenced
@@ -604,11 +604,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void TMPro_TMP_FontAsset_op_Implicit() 
         {
-	        UnityEngine.Object _0 = default;
-	        var _result = (bool)_0;
-			var invoker1 = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
-			invoker1.Invoke(null, _0);
-			invoker1.Invoke(null);
+	        UnityEngine.Object a = default;
+	        var result = (bool)a;
+			var invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+			invoker.Invoke(null, a);
+			invoker.Invoke(null);
         }
     }
 }
