@@ -9,8 +9,8 @@ namespace Unity.VisualScripting.Generated.Aot.Tests
     {
         private const string Preserve = "UnityEngine.Scripting.PreserveAttribute";
 
-        // Each job: every stub of it carries [Preserve] and its body references the operator its
-        // name ends with, constructs the closed invoker and calls both Invoke overloads.
+        // For each operator, every stub named after it carries [Preserve] and its body references
+        // that operator, constructs the closed invoker and calls both Invoke overloads.
         [Theory]
         [InlineData("op_Equality", 144, "Unity.VisualScripting.StaticFunctionInvoker`3<UnityEngine.Object,UnityEngine.Object,System.Boolean>")]
         [InlineData("op_Inequality", 145, "Unity.VisualScripting.StaticFunctionInvoker`3<UnityEngine.Object,UnityEngine.Object,System.Boolean>")]
