@@ -16,9 +16,9 @@ namespace UnityEngine
             return !(x == y);
         }
 
-        public static implicit operator bool(UnityEngine.Object exists)
+        public static implicit operator bool(UnityEngine.Object x)
         {
-            return !ReferenceEquals(exists, null);
+            return !ReferenceEquals(x, null);
         }
     }
 }
